@@ -1,0 +1,329 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace AXDBLib
+{
+	/// <summary>
+	/// COM import of a dual interface (TypeLibType 4160 = FDual|FDispatchable); the runtime binds
+	/// by Guid, so the Guid must stay exactly as shown or casts to this interface fail.
+	/// </summary>
+	[ComImport]
+	[Guid("3107062A-1720-482E-B547-D9666009E031")]
+	[TypeLibType(4160)]
+	public interface IAcadDimArcLength : IAcadDimension
+	{
+		/// <summary>
+		/// Every member is redeclared with "new" because a COM interface's vtable is laid out only
+		/// from its own declared members; base members must be repeated here in the same order as
+		/// the type library, or calls land on the wrong slot.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1026)]
+		new void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+
+		/// <summary>
+		/// XDataType and XDataValue are parallel VARIANT arrays and must be the same length; the
+		/// type code at each index describes the value at that index.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1027)]
+		new void SetXData([In][MarshalAs(UnmanagedType.Struct)] object XDataType, [In][MarshalAs(UnmanagedType.Struct)] object XDataValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1028)]
+		new void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1033)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new AcadDictionary GetExtensionDictionary();
+
+		/// <summary>
+		/// TypeLibFunc(64) marks Erase as hidden in the type library; it keeps its slot and DispId
+		/// here so the vtable order after it stays correct.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1141)]
+		[TypeLibFunc(64)]
+		new void Erase();
+
+		/// <summary>
+		/// Returns a VARIANT holding an array of the new objects; with a count of one or less there
+		/// is nothing new to return, so callers should check the result before indexing it.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1285)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In][MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+
+		/// <summary>
+		/// Rows, columns and levels each count the original, so 2 x 3 x 1 yields 6 objects in all,
+		/// 5 of them new.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1286)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1287)]
+		new void Highlight([In] bool HighlightFlag);
+
+		/// <summary>
+		/// The copy is returned as IDispatch and must be cast to the concrete dimension interface
+		/// before typed members can be used.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1288)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Copy();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1289)]
+		new void Move([In][MarshalAs(UnmanagedType.Struct)] object FromPoint, [In][MarshalAs(UnmanagedType.Struct)] object ToPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1290)]
+		new void Rotate([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1291)]
+		new void Rotate3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+
+		/// <summary>
+		/// Mirror leaves the source in place and returns the mirrored copy, unlike Rotate or Move,
+		/// which change the object itself.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1292)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1293)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In][MarshalAs(UnmanagedType.Struct)] object point3);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1294)]
+		new void ScaleEntity([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+
+		/// <summary>
+		/// The matrix is a 4 x 4 array of doubles passed as a VARIANT; other shapes are rejected by
+		/// the callee.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1295)]
+		new void TransformBy([In][MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+
+		/// <summary>
+		/// Changes made through other members may not be redrawn until Update is called.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1296)]
+		new void Update();
+
+		/// <summary>
+		/// MinPoint and MaxPoint come back as three-element double arrays in world coordinates.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1297)]
+		new void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+
+		/// <summary>
+		/// Result is a flat double array of x, y, z triples, so 6 values mean 2 intersection
+		/// points; the option decides whether either object is extended to find them.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1298)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+	}
+	/// <summary>
+	/// Same member layout and DispIds as the arc-length interface; only the Guid differs, and it
+	/// must match the registered interface for casts to succeed.
+	/// </summary>
+	[ComImport]
+	[Guid("C0C1E0BB-C083-450B-8C97-691A53AAF9F8")]
+	[TypeLibType(4160)]
+	public interface IAcadDimDiametric : IAcadDimension
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1026)]
+		new void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1027)]
+		new void SetXData([In][MarshalAs(UnmanagedType.Struct)] object XDataType, [In][MarshalAs(UnmanagedType.Struct)] object XDataValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1028)]
+		new void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1033)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new AcadDictionary GetExtensionDictionary();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1141)]
+		[TypeLibFunc(64)]
+		new void Erase();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1285)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In][MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1286)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1287)]
+		new void Highlight([In] bool HighlightFlag);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1288)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Copy();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1289)]
+		new void Move([In][MarshalAs(UnmanagedType.Struct)] object FromPoint, [In][MarshalAs(UnmanagedType.Struct)] object ToPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1290)]
+		new void Rotate([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1291)]
+		new void Rotate3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1292)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1293)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In][MarshalAs(UnmanagedType.Struct)] object point3);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1294)]
+		new void ScaleEntity([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1295)]
+		new void TransformBy([In][MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1296)]
+		new void Update();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1297)]
+		new void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1298)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+	}
+	/// <summary>
+	/// Same member layout and DispIds as the other dimension interfaces; attribute order does not
+	/// matter, but the Guid must match the registered interface.
+	/// </summary>
+	[ComImport]
+	[TypeLibType(4160)]
+	[Guid("E438254B-01A6-43EB-9F1B-3AFAACF1E66F")]
+	public interface IAcadDimOrdinate : IAcadDimension
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1026)]
+		new void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1027)]
+		new void SetXData([In][MarshalAs(UnmanagedType.Struct)] object XDataType, [In][MarshalAs(UnmanagedType.Struct)] object XDataValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1028)]
+		new void Delete();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1033)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		new AcadDictionary GetExtensionDictionary();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1141)]
+		[TypeLibFunc(64)]
+		new void Erase();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1285)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In][MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1286)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1287)]
+		new void Highlight([In] bool HighlightFlag);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1288)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Copy();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1289)]
+		new void Move([In][MarshalAs(UnmanagedType.Struct)] object FromPoint, [In][MarshalAs(UnmanagedType.Struct)] object ToPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1290)]
+		new void Rotate([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1291)]
+		new void Rotate3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1292)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1293)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object Mirror3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In][MarshalAs(UnmanagedType.Struct)] object point3);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1294)]
+		new void ScaleEntity([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1295)]
+		new void TransformBy([In][MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1296)]
+		new void Update();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1297)]
+		new void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1298)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		new object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+	}
+}
