@@ -11,7 +11,7 @@ namespace StandIn {
         ExtensionDictionary dictionary;
 
         public Entity(params double[][] points) {
-            Points = points.Select(p => (double[])p.Clone()).ToList();
+            Points = Copied(points);
         }
 
         public List<double[]> Points { get; private set; }
@@ -172,7 +172,7 @@ namespace StandIn {
 
         protected virtual Entity Clone() {
             var copy = (Entity)MemberwiseClone();
-            copy.Points = Points.Select(p => (double[])p.Clone()).ToList();
+            copy.Points = Copied(Points);
             copy.xdata = new Dictionary<string, Array[]>(xdata);
             copy.dictionary = null;
             return copy;
@@ -188,6 +188,10 @@ namespace StandIn {
                 var p = points[k];
                 points[k] = Enumerable.Range(0, 3).Select(i => matrix[i, 0] * p[0] + matrix[i, 1] * p[1] + matrix[i, 2] * p[2] + matrix[i, 3]).ToArray();
             }
+        }
+
+        protected static List<double[]> Copied(IEnumerable<double[]> points) {
+            return points.Select(p => (double[])p.Clone()).ToList();
         }
 
         protected static double[] Add(double[] a, double[] b, double factor) {

@@ -8,7 +8,7 @@ namespace StandIn {
 
     public class Spline : Entity, AcadSpline {
         public Spline(double[][] controlPoints, double[][] fitPoints) : base(controlPoints) {
-            FitPoints = fitPoints.Select(p => (double[])p.Clone()).ToList();
+            FitPoints = Copied(fitPoints);
             Weights = Enumerable.Repeat(1.0, controlPoints.Length).ToList();
             Order = 4;
         }
@@ -76,7 +76,7 @@ namespace StandIn {
 
         protected override Entity Clone() {
             var copy = (Spline)base.Clone();
-            copy.FitPoints = FitPoints.Select(p => (double[])p.Clone()).ToList();
+            copy.FitPoints = Copied(FitPoints);
             copy.Weights = new List<double>(Weights);
             return copy;
         }
