@@ -40,12 +40,12 @@ namespace AXDBLib
 		new AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc(64) marks Erase as hidden in the type library; it keeps its slot and DispId
+		/// FHidden marks Erase as hidden in the type library; it keeps its slot and DispId
 		/// here so the vtable order after it stays correct.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Erase();
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace AXDBLib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -261,7 +261,7 @@ namespace AXDBLib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -353,7 +353,7 @@ namespace AXDBLib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -458,7 +458,7 @@ namespace AXDBLib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -604,7 +604,7 @@ namespace AXDBLib
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -682,7 +682,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		void OnModified();
 	}
 	[ComImport]
@@ -698,7 +698,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -714,7 +714,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -730,7 +730,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -746,7 +746,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -762,7 +762,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -778,7 +778,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -794,7 +794,7 @@ namespace AXDBLib
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[ComImport]
@@ -809,7 +809,7 @@ namespace AXDBLib
 	[ComImport]
 	[Guid("CFB01357-8549-4E9E-9356-B8B683B2E23F")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface IAcadObjectEvents
 	{
 	}
